@@ -4,9 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TraceabilityProduct.Dialogs;
-using TraceabilityProduct.Interfaces;
 using TraceabilityProduct.Lib;
-using TraceabilityProduct.Socket;
 
 namespace TraceabilityProduct.Froms
 {

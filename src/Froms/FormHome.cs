@@ -241,12 +241,12 @@ namespace TraceabilityProduct.Froms
             toolStripLabelStatus.Text = "query api";
             object get_obj = new
             {
-                type = API_Type.Get_WebPCBModel,
+                api_type = API_Type.Get_WebPCBModel,
                 route = APIParamCustomer.list_router[0],
                 action = APIParamCustomer.list_action[1],
-                cur_page = MyPagingListview.cur_page,
-                num_items_per_page = MyPagingListview.num_items_per_page,
-                text_search=text_search
+                page = MyPagingListview.cur_page,
+                item_per_page = MyPagingListview.num_items_per_page,
+                search_string=text_search
             };
             var call_api = PrinenoApi.CallAPI(get_obj);
             // Once the await finishes, Result returns the finished value without blocking the UI
@@ -272,12 +272,12 @@ namespace TraceabilityProduct.Froms
         {
             object get_obj = new
             {
-                type = API_Type.Get_WebPCBModel,
+                api_type = API_Type.Get_WebPCBModel,
                 route = APIParamCustomer.list_router[0],
                 action = APIParamCustomer.list_action[1],
-                cur_page = "all",
-                num_items_per_page = "",
-                text_search = text_search
+                page = "all",
+                item_per_page = "",
+                search_string = text_search
             };
             var call_api = PrinenoApi.CallAPI(get_obj);
             await call_api;

@@ -130,7 +130,7 @@ namespace TraceabilityProduct.Sources
                             // from the top-level argument, not from its data member.
                             dynamic data_get_assy = new
                             {
-                                token = data_api.route,
+                                route = data_api.route,
                                 action = data_api.action,
                                 page = data_api.page,
                                 item_per_page = data_api.item_per_page,
@@ -217,7 +217,7 @@ namespace TraceabilityProduct.Sources
                             // the top-level argument, matching the assembly list request.
                             dynamic data_get_pcb_model = new
                             {
-                                token          = data_api.route,
+                                route          = data_api.route,
                                 action         = data_api.action,
                                 page           = data_api.page,
                                 item_per_page  = data_api.item_per_page,

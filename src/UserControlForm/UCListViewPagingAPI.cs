@@ -492,23 +492,23 @@ namespace TraceabilityProduct.UserControlForm
                     //create request
                     var obj_assy = new
                     {
-                        router = APIParamCustomer.list_router[3],
+                        route = APIParamCustomer.list_router[3],
                         action = APIParamCustomer.list_action[0],
                         table = "assys",
                         id = (Obj as WebAssy).assy_id
                     };
                     // The API method travels beside the request payload, not inside it.
-                    del_obj = new { method = API_Type.Del_WebAssy, param = obj_assy };
+                    del_obj = new { api_type = API_Type.Del_WebAssy, data = obj_assy };
                     break;
                 case SQLTable.TABLE_WEB_PCBMODEL:
                     var obj_pcbmodel = new
                     {
-                        router = APIParamCustomer.list_router[3],
+                        route = APIParamCustomer.list_router[3],
                         action = APIParamCustomer.list_action[0],
                         table = "models",
                         id = (Obj as WebPCBModel).model_id
                     };
-                    del_obj = new { method = API_Type.Del_WebPCBModel, param = obj_pcbmodel };
+                    del_obj = new { api_type = API_Type.Del_WebPCBModel, data = obj_pcbmodel };
                     break;
                 default:
                     return;
@@ -573,24 +573,24 @@ namespace TraceabilityProduct.UserControlForm
                     //create request
                     get_obj = new
                     {
-                        router = APIParamCustomer.list_router[1],
+                        route = APIParamCustomer.list_router[1],
                         action = APIParamCustomer.list_action[1],
-                        method = API_Type.Get_WebAssy,
+                        api_type = API_Type.Get_WebAssy,
                         page = page_search,
-                        limit = MyPagingListview.num_items_per_page,
-                        search = text_search
+                        item_per_page = MyPagingListview.num_items_per_page,
+                        search_string = text_search
                     };
                     break;
                 case SQLTable.TABLE_WEB_PCBMODEL:
                     //create request
                     get_obj = new
                     {
-                        router = APIParamCustomer.list_router[0],
+                        route = APIParamCustomer.list_router[0],
                         action = APIParamCustomer.list_action[1],
-                        method = API_Type.Get_WebPCBModel,
+                        api_type = API_Type.Get_WebPCBModel,
                         page = page_search,
-                        limit = MyPagingListview.num_items_per_page,
-                        search = text_search
+                        item_per_page = MyPagingListview.num_items_per_page,
+                        search_string = text_search
                     };
                     break;
                 default:
