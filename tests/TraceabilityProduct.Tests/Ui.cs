@@ -88,7 +88,7 @@ namespace TraceabilityProduct.Tests
 
         /// <summary>
         /// Status and message of every DialogMessage shown; each is closed at once unless a test
-        /// answers it itself.
+        /// answers it itself. Other dialogs no test answers are cancelled and noted here.
         /// </summary>
         public static readonly List<string> Messages = new List<string>();
 
@@ -114,6 +114,12 @@ namespace TraceabilityProduct.Tests
                     form.Tag = "answered";
                     Messages.Add(message.Status + ": " + message.Message);
                     message.Close();
+                }
+                else if (form is DialogBase && form.Modal)
+                {
+                    form.Tag = "answered";
+                    Messages.Add("unanswered " + form.Text);
+                    form.DialogResult = DialogResult.Cancel;
                 }
             }
         }
