@@ -35,9 +35,9 @@ namespace LiveCharts.WinForms
             AxisX = new ObservableCollection<Axis>();
             AxisY = new ObservableCollection<Axis>();
             DefaultLegend = new DefaultLegend();
-            Series.CollectionChanged += Series_CollectionChanged;
-            AxisX.CollectionChanged += Axes_CollectionChanged;
-            AxisY.CollectionChanged += Axes_CollectionChanged;
+            Series.CollectionChanged += Parts_CollectionChanged;
+            AxisX.CollectionChanged += Parts_CollectionChanged;
+            AxisY.CollectionChanged += Parts_CollectionChanged;
         }
 
         public ObservableCollection<ColumnSeries> Series { get; }
@@ -70,28 +70,15 @@ namespace LiveCharts.WinForms
 
         public DefaultLegend DefaultLegend { get; }
 
-        private void Series_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        private void Parts_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            foreach (ColumnSeries series in e.OldItems ?? new ColumnSeries[0])
+            foreach (ChartPart part in e.OldItems ?? new ChartPart[0])
             {
-                series.Changed -= Part_Changed;
+                part.Changed -= Part_Changed;
             }
-            foreach (ColumnSeries series in e.NewItems ?? new ColumnSeries[0])
+            foreach (ChartPart part in e.NewItems ?? new ChartPart[0])
             {
-                series.Changed += Part_Changed;
-            }
-            Invalidate();
-        }
-
-        private void Axes_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
-        {
-            foreach (Axis axis in e.OldItems ?? new Axis[0])
-            {
-                axis.Changed -= Part_Changed;
-            }
-            foreach (Axis axis in e.NewItems ?? new Axis[0])
-            {
-                axis.Changed += Part_Changed;
+                part.Changed += Part_Changed;
             }
             Invalidate();
         }

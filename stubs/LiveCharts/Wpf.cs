@@ -7,7 +7,20 @@ using System.Windows.Media;
 
 namespace LiveCharts.Wpf
 {
-    public class ColumnSeries
+    /// <summary>
+    /// A series or axis: tells the chart when it has to be drawn again.
+    /// </summary>
+    public abstract class ChartPart
+    {
+        internal event EventHandler Changed;
+
+        protected void OnChanged()
+        {
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    public class ColumnSeries : ChartPart
     {
         private ChartValues<double> values;
 
@@ -27,7 +40,7 @@ namespace LiveCharts.Wpf
                 {
                     values.CollectionChanged += Values_CollectionChanged;
                 }
-                Changed?.Invoke(this, EventArgs.Empty);
+                OnChanged();
             }
         }
 
@@ -37,18 +50,13 @@ namespace LiveCharts.Wpf
 
         public double Opacity { get; set; } = 1;
 
-        /// <summary>
-        /// Raised when the values (or the collection holding them) change.
-        /// </summary>
-        internal event EventHandler Changed;
-
         private void Values_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            Changed?.Invoke(this, EventArgs.Empty);
+            OnChanged();
         }
     }
 
-    public class Axis
+    public class Axis : ChartPart
     {
         private double minValue = double.NaN;
         private double maxValue = double.NaN;
@@ -77,7 +85,7 @@ namespace LiveCharts.Wpf
             set
             {
                 minValue = value;
-                Changed?.Invoke(this, EventArgs.Empty);
+                OnChanged();
             }
         }
 
@@ -90,11 +98,9 @@ namespace LiveCharts.Wpf
             set
             {
                 maxValue = value;
-                Changed?.Invoke(this, EventArgs.Empty);
+                OnChanged();
             }
         }
-
-        internal event EventHandler Changed;
     }
 
     public class Separator

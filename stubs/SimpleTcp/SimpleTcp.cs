@@ -105,8 +105,9 @@ namespace SimpleTcp
                         Events.Received(this, ipPort, data);
                     }
                 }
-                catch (Exception)
+                catch (Exception e)
                 {
+                    Console.WriteLine("[" + ipPort + "] " + e.Message);
                 }
             }
             Events.Disconnected(this, ipPort, IsListening ? DisconnectReason.Normal : DisconnectReason.Shutdown);
