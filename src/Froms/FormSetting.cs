@@ -461,6 +461,7 @@ namespace TraceabilityProduct.Froms
             if (folderBrowserDlg.ShowDialog() == DialogResult.OK)
             {
                 MyParam.parameter.common_param.folder_to_save_log = folderBrowserDlg.SelectedPath;
+                folder_output_log = folderBrowserDlg.SelectedPath;
                 FolderOutputLogTextbox.Text = folderBrowserDlg.SelectedPath;
             }
         }

@@ -432,10 +432,11 @@ namespace TraceabilityProduct.UserControlForm
         }
         private void FillListviewData()
         {
-            // With a null or empty list, nothing is cleared or recomputed, so the view and page
+            // With a null or empty list the view is emptied; nothing is recomputed, so the page
             // counters keep what they last showed.
             if((List_Obj == null) || (((dynamic)List_Obj).Count == 0))
             {
+                fastListView.ClearObjects();
                 return;
             }
             // The page is rebuilt from scratch, so rows from the previous page never mix with the
