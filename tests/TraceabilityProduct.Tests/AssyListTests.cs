@@ -34,93 +34,69 @@ namespace TraceabilityProduct.Tests
         [Fact]
         public void AssyListPagesSearchesAndSearchesAllPagesThroughTheApi()
         {
-            Ui.Run(() => MyParam.parameter.common_param.list_items_per_page.Add(2));
-            try
+            Views.WithItemsPerPage(2, () => Views.Run(VIEW.ASSY, Assys("alpha-x", "beta-x", "gamma-y", "delta-y", "eps-y"), (main, server) =>
             {
-                Views.Run(VIEW.ASSY, Assys("alpha-x", "beta-x", "gamma-y", "delta-y", "eps-y"), (main, server) =>
-                {
-                    UCListViewPagingAPI list = main.ucAssy;
-                    Assert.Equal(5, list.fastListView.GetItemCount());
+                UCListViewPagingAPI list = main.ucAssy;
+                Assert.Equal(5, list.fastListView.GetItemCount());
 
-                    list.cbbItemsPerPage.SelectedItem = 2u;
-                    WaitRows(list, "alpha-x", "beta-x");
-                    list.btnNextPage.PerformClick();
-                    WaitRows(list, "gamma-y", "delta-y");
-                    Assert.True(Views.Key(list, Keys.Control | Keys.Right));
-                    WaitRows(list, "eps-y");
-                    Assert.True(Views.Key(list, Keys.Control | Keys.Left));
-                    WaitRows(list, "gamma-y", "delta-y");
-                    list.btnBackPage.PerformClick();
-                    WaitRows(list, "alpha-x", "beta-x");
+                list.cbbItemsPerPage.SelectedItem = 2u;
+                WaitRows(list, "alpha-x", "beta-x");
+                list.btnNextPage.PerformClick();
+                WaitRows(list, "gamma-y", "delta-y");
+                Assert.True(Views.Key(list, Keys.Control | Keys.Right));
+                WaitRows(list, "eps-y");
+                Assert.True(Views.Key(list, Keys.Control | Keys.Left));
+                WaitRows(list, "gamma-y", "delta-y");
+                list.btnBackPage.PerformClick();
+                WaitRows(list, "alpha-x", "beta-x");
 
-                    list.textBoxFilterFast.Text = "-y";
-                    WaitRows(list, "gamma-y", "delta-y");
-                    Views.Settle(server);
-                    Ui.Get<ToolStripMenuItem>(list, "SearchAllPage").PerformClick();
-                    list.textBoxFilterFast.Text = "y";
-                    WaitRows(list, "gamma-y", "delta-y", "eps-y");
-                });
-            }
-            finally
-            {
-                Ui.Run(() => MyParam.parameter.common_param.list_items_per_page.Remove(2));
-            }
+                list.textBoxFilterFast.Text = "-y";
+                WaitRows(list, "gamma-y", "delta-y");
+                Views.Settle(server);
+                Ui.Get<ToolStripMenuItem>(list, "SearchAllPage").PerformClick();
+                list.textBoxFilterFast.Text = "y";
+                WaitRows(list, "gamma-y", "delta-y", "eps-y");
+            }));
         }
 
         [Fact]
         public void AssyCreateEditDeleteGoThroughTheDialogsAndTheServer()
         {
-            string log_folder = null;
-            string temp = Path.Combine(Path.GetTempPath(), "assy-log-" + Guid.NewGuid());
-            Action<ApiServer> seed = server =>
+            Views.Run(VIEW.ASSY, Assys("first"), (main, server) => Views.WithLogFolder(temp =>
             {
-                log_folder = MyParam.parameter.common_param.folder_to_save_log;
-                MyParam.parameter.common_param.folder_to_save_log = temp;
-                CreateAssy(server, "first");
-            };
-            try
-            {
-                Views.Run(VIEW.ASSY, seed, (main, server) =>
+                UCListViewPagingAPI list = main.ucAssy;
+                string shown = null;
+                Ui.OnDialog<DialogAssy>(d =>
                 {
-                    UCListViewPagingAPI list = main.ucAssy;
-                    string shown = null;
-                    Ui.OnDialog<DialogAssy>(d =>
+                    if (d.Text == "Create Assy")
                     {
-                        if (d.Text == "Create Assy")
-                        {
-                            Views.Fill(d, "Serial", "second", "Model id", "3", "User id", "4");
-                            return;
-                        }
-                        shown = Views.Field(d, "Serial") + "," + Views.Field(d, "Model id") + "," + Views.Field(d, "User id");
-                        Views.Fill(d, "Serial", "second-b");
-                    });
-                    list.btnCreate.PerformClick();
-                    WaitRows(list, "first", "second");
-                    Assert.Contains(server.List("assys"), a => (string)a["assy_serial"] == "second" && (string)a["assy_model_id"] == "3" && (string)a["assy_user_id"] == "4");
-
-                    Views.Select(list, "assy_serial", "second");
-                    Assert.True(Views.Key(list, Keys.F2));
-                    Assert.Equal("second,3,4", shown);
-                    WaitRows(list, "first", "second-b");
-                    Assert.Equal(new[] { "first", "second-b" }, OnServer(server));
-
-                    string id = (string)server.List("assys")[0]["assy_id"];
-                    Ui.Messages.Clear();
-                    Ui.OnDialog<DialogYesNo>(d => d.DialogResult = DialogResult.Yes);
-                    Views.Select(list, "assy_serial", "first");
-                    Assert.True(Views.Key(list, Keys.Delete));
-                    WaitRows(list, "second-b");
-                    Assert.Equal(new[] { "second-b" }, OnServer(server));
-                    Assert.Equal(new[] { "200: Deleted assy " + id }, Ui.Messages);
-                    string log = File.ReadAllText(Path.Combine(temp, "LOG_" + DateTime.Now.ToString("yyyyMMdd") + ".log"));
-                    Assert.Matches(@",DATA,Delete assy Serial = " + id + @"\r?\n$", log);
+                        Views.Fill(d, "Serial", "second", "Model id", "3", "User id", "4");
+                        return;
+                    }
+                    shown = Views.Field(d, "Serial") + "," + Views.Field(d, "Model id") + "," + Views.Field(d, "User id");
+                    Views.Fill(d, "Serial", "second-b");
                 });
-            }
-            finally
-            {
-                if (log_folder != null) Ui.Run(() => MyParam.parameter.common_param.folder_to_save_log = log_folder);
-                if (Directory.Exists(temp)) Directory.Delete(temp, true);
-            }
+                list.btnCreate.PerformClick();
+                WaitRows(list, "first", "second");
+                Assert.Contains(server.List("assys"), a => (string)a["assy_serial"] == "second" && (string)a["assy_model_id"] == "3" && (string)a["assy_user_id"] == "4");
+
+                Views.Select(list, "assy_serial", "second");
+                Assert.True(Views.Key(list, Keys.F2));
+                Assert.Equal("second,3,4", shown);
+                WaitRows(list, "first", "second-b");
+                Assert.Equal(new[] { "first", "second-b" }, OnServer(server));
+
+                string id = (string)server.List("assys")[0]["assy_id"];
+                Ui.Messages.Clear();
+                Ui.OnDialog<DialogYesNo>(d => d.DialogResult = DialogResult.Yes);
+                Views.Select(list, "assy_serial", "first");
+                Assert.True(Views.Key(list, Keys.Delete));
+                WaitRows(list, "second-b");
+                Assert.Equal(new[] { "second-b" }, OnServer(server));
+                Assert.Equal(new[] { "200: Deleted assy " + id }, Ui.Messages);
+                string log = File.ReadAllText(Path.Combine(temp, "LOG_" + DateTime.Now.ToString("yyyyMMdd") + ".log"));
+                Assert.Matches(@",DATA,Delete assy Serial = " + id + @"\r?\n$", log);
+            }));
         }
 
         [Fact]

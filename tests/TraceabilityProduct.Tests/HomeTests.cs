@@ -112,37 +112,29 @@ namespace TraceabilityProduct.Tests
         [Fact]
         public void PagingControlsRequeryTheChart()
         {
-            Ui.Run(() => MyParam.parameter.common_param.list_items_per_page.Add(2));
-            try
+            Views.WithItemsPerPage(2, () => Views.Run(VIEW.HOME, Models("M-a", "M-b", "M-c", "M-d", "M-e"), (main, server) =>
             {
-                Views.Run(VIEW.HOME, Models("M-a", "M-b", "M-c", "M-d", "M-e"), (main, server) =>
-                {
-                    FormHome home = main.formHome;
-                    Action<string[]> wait = labels => Ui.WaitFor(() => Labels(home).SequenceEqual(labels));
-                    home.cbbItemsPerPage.SelectedItem = 2u;
-                    wait(new[] { "M-a", "M-b" });
-                    home.btnNextPage.PerformClick();
-                    wait(new[] { "M-c", "M-d" });
-                    home.nbUpdownPage.Value = 3;
-                    wait(new[] { "M-e" });
-                    home.btnBackPage.PerformClick();
-                    wait(new[] { "M-c", "M-d" });
-                    home.btnBackPage.PerformClick();
-                    wait(new[] { "M-a", "M-b" });
+                FormHome home = main.formHome;
+                Action<string[]> wait = labels => Ui.WaitFor(() => Labels(home).SequenceEqual(labels));
+                home.cbbItemsPerPage.SelectedItem = 2u;
+                wait(new[] { "M-a", "M-b" });
+                home.btnNextPage.PerformClick();
+                wait(new[] { "M-c", "M-d" });
+                home.nbUpdownPage.Value = 3;
+                wait(new[] { "M-e" });
+                home.btnBackPage.PerformClick();
+                wait(new[] { "M-c", "M-d" });
+                home.btnBackPage.PerformClick();
+                wait(new[] { "M-a", "M-b" });
 
-                    Views.Settle(server);
-                    int requests = server.Requests;
-                    home.btnBackPage.PerformClick();
-                    Views.Settle(server);
-                    Assert.Equal(1, home.nbUpdownPage.Value);
-                    Assert.Equal(requests, server.Requests);
-                    Assert.Equal(new[] { "M-a", "M-b" }, Labels(home));
-                });
-            }
-            finally
-            {
-                Ui.Run(() => MyParam.parameter.common_param.list_items_per_page.Remove(2));
-            }
+                Views.Settle(server);
+                int requests = server.Requests;
+                home.btnBackPage.PerformClick();
+                Views.Settle(server);
+                Assert.Equal(1, home.nbUpdownPage.Value);
+                Assert.Equal(requests, server.Requests);
+                Assert.Equal(new[] { "M-a", "M-b" }, Labels(home));
+            }));
         }
 
         [Fact]

@@ -160,6 +160,16 @@ namespace TraceabilityProduct.Tests
             finally { common.folder_to_save_log = shipped; }
         }
 
+        /// <summary>
+        /// Runs the action with one more items-per-page choice offered.
+        /// </summary>
+        public static void WithItemsPerPage(uint count, Action action)
+        {
+            Ui.Run(() => MyParam.parameter.common_param.list_items_per_page.Add(count));
+            try { action(); }
+            finally { Ui.Run(() => MyParam.parameter.common_param.list_items_per_page.Remove(count)); }
+        }
+
         public static string TempFolder() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tp-" + Guid.NewGuid().ToString("N"))).FullName;
     }
 }
