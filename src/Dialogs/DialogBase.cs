@@ -10,7 +10,7 @@ namespace TraceabilityProduct.Dialogs
     /// </summary>
     public class DialogBase : Form
     {
-        protected readonly TableLayoutPanel panelFields = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true, Padding = new Padding(10) };
+        protected readonly TableLayoutPanel panelFields = new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 2, AutoSize = true, Padding = new Padding(10) };
         protected readonly Button btnOK = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK };
         protected readonly Button btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
 
