@@ -74,9 +74,9 @@ namespace TraceabilityProduct.Froms
             {
                 initOneTime = true;
                 int fixWidth = 0;
-                // Sums all but the last two columns; with four 100-wide columns and an 827-wide
-                // grid, the last becomes 827 - 200 = 627.
-                for (int i =0; i < dg_Log.Columns.Count - 2; i ++) fixWidth += dg_Log.Columns[i].Width;
+                // Sums all but the last column; with four 100-wide columns and an 827-wide
+                // grid, the last becomes 827 - 300 = 527.
+                for (int i =0; i < dg_Log.Columns.Count - 1; i ++) fixWidth += dg_Log.Columns[i].Width;
                 dg_Log.Columns[dg_Log.Columns.Count - 1].Width = dg_Log.Width - fixWidth;
             }
             MyParam.pbar.pBar.Value += 1;

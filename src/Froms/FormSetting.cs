@@ -136,8 +136,7 @@ namespace TraceabilityProduct.Froms
             if (this.InvokeRequired)
             {
 
-                this.Invoke(new SetForceGround(SetForceGroundGUI));
-                return true;
+                return (bool)this.Invoke(new SetForceGround(SetForceGroundGUI));
             }
             else
             {
@@ -235,7 +234,7 @@ namespace TraceabilityProduct.Froms
             int index = MyParam.list_printer.IndexOf(MyParam.parameter.labelprint_param.printer);
             if (index >= 0)
                 cbbLabelPrinter.SelectedIndex = index;
-            else
+            else if (MyParam.list_printer.Count > 0)
                 cbbLabelPrinter.SelectedIndex = 0;
 
 

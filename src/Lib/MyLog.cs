@@ -136,10 +136,10 @@ namespace TraceabilityProduct.Lib
                                 }
                             }
                             if (!isCheck) continue;
-                            // Fields after the third are joined without their commas, so a message
-                            // that contained commas comes back with them removed.
+                            // Fields after the third are joined with their commas again, so a
+                            // message that contained commas comes back whole.
                             for (int j = 3; j < split.Length; j++)
-                                sbMessage.Append(split[j]);
+                                sbMessage.Append(j > 3 ? "," + split[j] : split[j]);
                             data.Message = sbMessage.ToString();
                             sbMessage.Clear();
 

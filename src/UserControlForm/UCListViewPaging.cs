@@ -140,8 +140,8 @@ namespace TraceabilityProduct.UserControlForm
                     dialog_assy.Dispose();
                     break;
             }
-            // This loads every object in List_Obj into the view, not just the current page.
-            TimedRebuildList();
+            // The current page is shown again with the page counters recomputed.
+            FillListviewData();
         }
         private void CustomButton_Click(object sender, EventArgs e)
         {
@@ -432,11 +432,11 @@ namespace TraceabilityProduct.UserControlForm
         }
         private void FillListviewData()
         {
-            // With a null or empty list the view is emptied; nothing is recomputed, so the page
-            // counters keep what they last showed.
+            // With a null or empty list the view is emptied and no page is counted.
             if((List_Obj == null) || (((dynamic)List_Obj).Count == 0))
             {
                 fastListView.ClearObjects();
+                lbNumberPage.Text = "0";
                 return;
             }
             // The page is rebuilt from scratch, so rows from the previous page never mix with the

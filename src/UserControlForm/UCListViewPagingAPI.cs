@@ -528,11 +528,11 @@ namespace TraceabilityProduct.UserControlForm
                 {
                     case SQLTable.TABLE_WEB_ASSY:
                         //cast obj
-                        string del_assy = "Delete assy Serial = " + (Obj as WebAssy).assy_id;
+                        string del_assy = "Delete assy Serial = " + (myData as WebAssy).assy_id;
                         MyLog.LogData(del_assy, null, LogType.DATA);
                         break;
                     case SQLTable.TABLE_WEB_PCBMODEL:
-                        string del_model = "Delete model = " + (Obj as WebPCBModel).model_id;
+                        string del_model = "Delete model = " + (myData as WebPCBModel).model_id;
                         MyLog.LogData(del_model, null, LogType.DATA);
                         break;
                     default:
@@ -542,9 +542,9 @@ namespace TraceabilityProduct.UserControlForm
                         return;
                 }
 
-                // All selected rows are removed from the view, while only myData is removed from
-                // List_Obj.
-                fastListView.RemoveObjects(fastListView.SelectedObjects);
+                // Only the record deleted on the server leaves the view and List_Obj, whatever is
+                // selected now.
+                fastListView.RemoveObject(myData);
                 List_Obj.Remove(myData);
             }
             else
@@ -622,11 +622,11 @@ namespace TraceabilityProduct.UserControlForm
             // The url doubles as the image-list key, so each url is fetched at most once.
             if (MyParam.my_image_list.Images.ContainsKey(url)) return;
 
-            // Yielding here lets the caller return first. The rest runs as a continuation on the
-            // captured context.
+            // Yielding here lets the caller return first. The download runs on a pool thread and
+            // the rest as a continuation on the captured context.
             await Task.Delay(1);
 
-            var img = MyLib.Download_Image(url);
+            var img = await Task.Run(() => MyLib.Download_Image(url));
             if (img != null)
             {
                 MyParam.my_image_list.Images.Add(url, img);
@@ -781,7 +781,8 @@ namespace TraceabilityProduct.UserControlForm
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             // Shortcuts are checked before the focused child control sees the key. Returning true
-            // consumes the key, so these keys never reach the filter box or the list.
+            // consumes the key, so these keys never reach the filter box or the list, except Delete
+            // while the filter box has the focus.
             if (keyData == (Keys.N | Keys.Control))
             {
                 // Visible is tested here, while PerformClick also does nothing on a disabled
@@ -796,7 +797,7 @@ namespace TraceabilityProduct.UserControlForm
                 return true;
             }
             else
-            if (keyData == Keys.Delete)
+            if (keyData == Keys.Delete && !textBoxFilterFast.ContainsFocus)
             {
                 if (btnDel.Visible) btnDel.PerformClick();
                 return true;

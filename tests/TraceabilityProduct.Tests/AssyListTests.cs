@@ -89,8 +89,10 @@ namespace TraceabilityProduct.Tests
                 string id = (string)server.List("assys")[0]["assy_id"];
                 Ui.Messages.Clear();
                 Ui.OnDialog<DialogYesNo>(d => d.DialogResult = DialogResult.Yes);
-                Views.Select(list, "assy_serial", "first");
+                // Both rows selected; the selection changes while the request is pending.
+                foreach (ListViewItem item in list.fastListView.Items) item.Selected = true;
                 Assert.True(Views.Key(list, Keys.Delete));
+                Views.Select(list, "assy_serial", "second-b");
                 WaitRows(list, "second-b");
                 Assert.Equal(new[] { "second-b" }, OnServer(server));
                 Assert.Equal(new[] { "200: Deleted assy " + id }, Ui.Messages);

@@ -127,6 +127,9 @@ namespace TraceabilityProduct.Tests
                 Assert.Equal("2", uc.lbNumberPage.Text);
                 uc.btnLastPage.PerformClick();
                 Assert.Equal(Range(11, 20), Ids(uc));
+                // A cancelled add dialog leaves the page as it was.
+                uc.btnAddItem.PerformClick();
+                Assert.Equal(Range(11, 20), Ids(uc));
             });
         }
 
@@ -138,6 +141,7 @@ namespace TraceabilityProduct.Tests
             {
                 uc.InitParam(SQLTable.TABLE_WEB_PCBMODEL, new List<WebPCBModel>());
                 Assert.Empty(Ids(uc));
+                Assert.Equal("0", uc.lbNumberPage.Text);
             });
         }
     }

@@ -107,6 +107,22 @@ namespace TraceabilityProduct.Tests
                 Assert.Equal(new[] { "Warning: Get Ip error is empty", "Warning: Get Port error is empty" }, Ui.Messages);
                 Assert.Equal("127.0.0.2:7001", UpdateServer(main, "127.0.0.2", "7001"));
                 Assert.Equal(2, Ui.Messages.Count);
+
+                // A folder picked in the dialog is kept by the next Update.
+                Views.WithLogFolder(shown =>
+                {
+                    string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                    Ui.OnDialog<Form>(f =>
+                    {
+                        if (f.Text != "Browse For Folder") return;
+                        var tree = f.Controls.OfType<TreeView>().Single();
+                        tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "Personal");
+                        f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    });
+                    Click(main, "btnChangeFolderOutput");
+                    Click(main, "btnUpdateCommonParam");
+                    Assert.Equal(home, MyParam.parameter.common_param.folder_to_save_log);
+                });
             });
         }
 
