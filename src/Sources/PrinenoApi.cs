@@ -121,8 +121,7 @@ namespace TraceabilityProduct.Sources
                         else if (api_type == API_Type.Del_WebAssy) {
                             // Delete sends the caller's data object exactly as given, so whatever
                             // fields it holds become the request body.
-                            string data_delete_assy =  JsonConvert.SerializeObject(data_api.data, Formatting.Indented);
-                            jsonString = data_delete_assy;
+                            jsonString = JsonConvert.SerializeObject(data_api.data, Formatting.Indented);
                         }
                         else if (api_type == API_Type.Get_WebAssy)
                         {
@@ -242,12 +241,12 @@ namespace TraceabilityProduct.Sources
                                 Console.WriteLine("result = " + result);
                                 // The reply is parsed as WebAPIPCBModel. Its Data becomes
                                 // list_data for all four model actions.
-                                WebAPIPCBModel api_lcbeModel = JsonConvert.DeserializeObject<WebAPIPCBModel>(result);
-                                api_lcbeModel.PrintInfor();
+                                WebAPIPCBModel api_pcb_model = JsonConvert.DeserializeObject<WebAPIPCBModel>(result);
+                                api_pcb_model.PrintInfor();
 
-                                data_json.status = api_lcbeModel.Status;
-                                data_json.message = api_lcbeModel.Msg;
-                                data_json.list_data = api_lcbeModel.Data;
+                                data_json.status = api_pcb_model.Status;
+                                data_json.message = api_pcb_model.Msg;
+                                data_json.list_data = api_pcb_model.Data;
                             }
                         }
                         catch (Exception ep)
@@ -268,10 +267,9 @@ namespace TraceabilityProduct.Sources
             // The Task is built around myAPI and started explicitly, so the whole request,
             // including the blocking HTTP calls, runs on a thread-pool thread and not the caller's
             // UI thread; awaiting it hands back whatever object myAPI returned.
-            System.Threading.Tasks.Task<dynamic> data_api = new System.Threading.Tasks.Task<dynamic>(myAPI, (object)data);
-            data_api.Start();
-            await data_api;
-            return data_api.Result;
+            System.Threading.Tasks.Task<dynamic> task_api = new System.Threading.Tasks.Task<dynamic>(myAPI, (object)data);
+            task_api.Start();
+            return await task_api;
         }
     }
 }
