@@ -102,7 +102,7 @@ namespace TraceabilityProduct.Froms
             }
         }
     
-        private void CustomizedLineSeries_Load(object sender, EventArgs e)
+        private void FormHome_Load(object sender, EventArgs e)
         {
             // The series are built in InitElementChart and only attached here on Load. Their order
             // sets the legend order: Processing, Pass, Fail.
@@ -152,7 +152,7 @@ namespace TraceabilityProduct.Froms
 
         private void updateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            UpdateSerier();
+            UpdateSeries();
         }
         private void ClearZoom()
         {
@@ -164,7 +164,7 @@ namespace TraceabilityProduct.Froms
         }
         private void timerUpdate_Tick(object sender, EventArgs e)
         {
-            UpdateSerier();
+            UpdateSeries();
         }
         void InitElementChart()
         {
@@ -229,7 +229,7 @@ namespace TraceabilityProduct.Froms
             }
 
         }
-        void UpdateSerier()
+        void UpdateSeries()
         {
             search_model_from_DB();
         }
@@ -248,11 +248,7 @@ namespace TraceabilityProduct.Froms
                 item_per_page = MyPagingListview.num_items_per_page,
                 search_string=text_search
             };
-            var call_api = PrinenoApi.CallAPI(get_obj);
-            // Once the await finishes, Result returns the finished value without blocking the UI
-            // thread.
-            await call_api;
-            dynamic result = call_api.Result;
+            dynamic result = await PrinenoApi.CallAPI(get_obj);
             if (result.status == MyDefine.API_OK)
             {
                 // The model list is replaced before GetValue reads it, so the chart always
@@ -265,8 +261,7 @@ namespace TraceabilityProduct.Froms
                 // On a failed status the chart is emptied rather than left showing stale bars.
                 ClearData();
             }
-            string infor = string.Format("status = {0}, message = {1}", result.status, result.message);
-            toolStripLabelStatus.Text = infor;
+            toolStripLabelStatus.Text = string.Format("status = {0}, message = {1}", result.status, result.message);
         }
         async void call_api_get_model(string text_search)
         {
@@ -279,9 +274,7 @@ namespace TraceabilityProduct.Froms
                 item_per_page = "",
                 search_string = text_search
             };
-            var call_api = PrinenoApi.CallAPI(get_obj);
-            await call_api;
-            dynamic result = call_api.Result;
+            dynamic result = await PrinenoApi.CallAPI(get_obj);
             if (result.status == MyDefine.API_OK)
             {
                 var list_model = result.list_data;
@@ -306,8 +299,7 @@ namespace TraceabilityProduct.Froms
             // If the selected row is not a WebPCBModel, the cast gives null here.
             Current_Model = model as WebPCBModel;
             ModelSearchTextbox.Text = Current_Model.model_name;
-            string status = "Select model: " + Current_Model.model_name;
-            toolStripLabelStatus.Text = status;
+            toolStripLabelStatus.Text = "Select model: " + Current_Model.model_name;
             search_model_from_DB();
         }
 
@@ -371,8 +363,8 @@ namespace TraceabilityProduct.Froms
         {
             // Dispatch uses the control's Name, so renaming either button in the designer silently
             // disables it.
-            string tag = (sender as Button).Name;
-            switch (tag)
+            string button_name = (sender as Button).Name;
+            switch (button_name)
             {
                 case "btnNextPage":
                     MyPagingListview.cur_page++;
@@ -688,7 +680,7 @@ namespace TraceabilityProduct.Froms
             this.Controls.Add(this.panelCtrlBot);
             this.Name = "FormHome";
             this.Text = "Home";
-            this.Load += new System.EventHandler(this.CustomizedLineSeries_Load);
+            this.Load += new System.EventHandler(this.FormHome_Load);
             this.contextMenuStrip.ResumeLayout(false);
             this.panelCtrlBot.ResumeLayout(false);
             this.panelPage.ResumeLayout(false);
