@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using TraceabilityProduct.Dialogs;
 using TraceabilityProduct.Lib;
@@ -99,7 +98,7 @@ namespace TraceabilityProduct.Froms
 
         private void ConvertZPLButton_Click(object sender, EventArgs e)
         {
-            string file = TraceabilityProduct.Lib.MyParam.parameter.common_param.zpl_template_file;
+            string file = MyParam.parameter.common_param.zpl_template_file;
             string content = "";
             using(StreamReader sr = File.OpenText(file))
             {
@@ -112,7 +111,7 @@ namespace TraceabilityProduct.Froms
                 string[] val2 = lines[2].Split(',');
                 string[] val3 = lines[3].Split(',');
                 // Rejoined with "\n" only, so CRLF endings and blank lines are not kept.
-                content = string.Join("\n", lines.ToArray());
+                content = string.Join("\n", lines);
                 
                 Console.WriteLine("lineData = " + content);
                 sr.Close();

@@ -130,18 +130,17 @@ namespace TraceabilityProduct.Froms
                 }
             }
         }
-        public delegate bool SetForceGround();
-        private bool SetForceGroundGUI()
+        public delegate bool SetForeground();
+        private bool SetForegroundGUI()
         {
             if (this.InvokeRequired)
             {
 
-                return (bool)this.Invoke(new SetForceGround(SetForceGroundGUI));
+                return (bool)this.Invoke(new SetForeground(SetForegroundGUI));
             }
             else
             {
-                bool check_result = MyDefine.SetForegroundWindow(this.Handle);
-                return check_result;
+                return MyDefine.SetForegroundWindow(this.Handle);
 
             }
         }
@@ -151,7 +150,7 @@ namespace TraceabilityProduct.Froms
             MyParam.parameter.common_param.server_param.data = text;
 
             Console.WriteLine(text);
-            bool check_foreground = SetForceGroundGUI();
+            bool check_foreground = SetForegroundGUI();
 
             if (check_foreground)
             {
@@ -205,7 +204,7 @@ namespace TraceabilityProduct.Froms
                 }
                 if (input_name.Count > 0)
                 {
-                    string list_error = string.Join(", ", input_name.ToArray());
+                    string list_error = string.Join(", ", input_name);
                     MyLib.ShowDlgWarning(list_error + " is empty");
                 }
                 else
