@@ -180,9 +180,8 @@ namespace TraceabilityProduct.UserControlForm
         private void SettingColumn()
         {
             var columns = fastListView.AllColumns;
-            foreach (var c in columns)
+            foreach (var column in columns)
             {
-                var column = c;
                 // All generated columns are made read-only and share the highlight renderer, so
                 // filter matches are highlighted.
                 column.IsEditable = false; 
@@ -340,7 +339,7 @@ namespace TraceabilityProduct.UserControlForm
             // The division is in float. With zero items it yields NaN or infinity instead of
             // throwing.
             ToolStripStatus1 = String.Format("Build time: {0} items in {1}ms, average per item: {2:F}ms",
-                 fastListView.Items.Count, sw.ElapsedMilliseconds, (float)sw.ElapsedMilliseconds / (float)fastListView.Items.Count);
+                 fastListView.Items.Count, sw.ElapsedMilliseconds, (float)sw.ElapsedMilliseconds / fastListView.Items.Count);
         }
         public void TimedFilter(string txt,eFilter matchKind)
         {
@@ -404,9 +403,8 @@ namespace TraceabilityProduct.UserControlForm
         }
         private void btn_ctrl_page(object sender, EventArgs e)
         {
-            Button btn = (sender as Button);
-            string btn_name = btn.Name;
-            switch(btn_name)
+            string button_name = (sender as Button).Name;
+            switch(button_name)
             {
                 case "btnFirstPage":
                     MyPagingListview.cur_page = 1;
