@@ -24,7 +24,7 @@ namespace TraceabilityProduct.Lib
             }
         }
 
-        public static void LogData(string logData, ListBox log_lisbox, LogType logType = LogType.DEBUG)
+        public static void LogData(string logData, ListBox log_listbox, LogType logType = LogType.DEBUG)
         {
             switch (logType)
             {
@@ -43,7 +43,7 @@ namespace TraceabilityProduct.Lib
                     break;
             }
 
-            if (log_lisbox != null)
+            if (log_listbox != null)
             {
                 // The timestamp is taken here, on the calling thread, not when the list box is
                 // updated.
@@ -52,14 +52,14 @@ namespace TraceabilityProduct.Lib
                 {
                     // BeginInvoke queues the update on the UI thread and returns at once. Failures
                     // raised here are shown in the error dialog.
-                    log_lisbox.BeginInvoke(new Action(() =>
+                    log_listbox.BeginInvoke(new Action(() =>
                     {
                         // Drop the oldest line so the list holds at most MaxShowLogCount entries.
-                        if (log_lisbox.Items.Count >= MaxShowLogCount)
-                            log_lisbox.Items.RemoveAt(0);
+                        if (log_listbox.Items.Count >= MaxShowLogCount)
+                            log_listbox.Items.RemoveAt(0);
 
-                        log_lisbox.Items.Add(logData);
-                        log_lisbox.SelectedIndex = log_lisbox.Items.Count - 1;
+                        log_listbox.Items.Add(logData);
+                        log_listbox.SelectedIndex = log_listbox.Items.Count - 1;
                     }));
                 }
                 catch (Exception e)
@@ -71,8 +71,7 @@ namespace TraceabilityProduct.Lib
 
         public static List<LogData> GetLogList(DateTime startDateTime, DateTime stopDateTime, CheckedListBox checkedListBox)
         {
-            List<LogData> logData = LoadLog(GetLogFileList(startDateTime, stopDateTime), checkedListBox);
-            return logData;
+            return LoadLog(GetLogFileList(startDateTime, stopDateTime), checkedListBox);
         }
         public static List<string> GetLogFileList(DateTime startDateTime, DateTime stopDateTime)
         {
@@ -89,9 +88,9 @@ namespace TraceabilityProduct.Lib
                     long nFile = long.Parse(Path.GetFileNameWithoutExtension(logFileList[i]).Substring(4));
                     // Both bounds compare by day only, time of day is dropped, and the range is
                     // inclusive at both ends.
-                    long nStartData = long.Parse(startDateTime.ToString("yyyyMMdd"));
+                    long nStartDate = long.Parse(startDateTime.ToString("yyyyMMdd"));
                     long nStopDate = long.Parse(stopDateTime.ToString("yyyyMMdd"));
-                    if (nStartData <= nFile && nStopDate >= nFile) logFile.Add(logFileList[i]);
+                    if (nStartDate <= nFile && nStopDate >= nFile) logFile.Add(logFileList[i]);
                 }
                 catch { }
             }
