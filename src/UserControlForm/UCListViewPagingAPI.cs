@@ -554,7 +554,7 @@ namespace TraceabilityProduct.UserControlForm
             }
         }
 
-        public async void call_api_get(string text_search = "", string category_seach = "", string warehouse_search = "")
+        public async void call_api_get(string text_search = "", string category_search = "", string warehouse_search = "")
         {
             // The list and view are emptied before the request goes out, so the view stays empty
             // while the call is pending and stays empty if the call fails.
